@@ -22,7 +22,7 @@ namespace raptor {
    public class Value_Array {
       private List<value> values = new List<value>();
 
-      // Positions count from 1; setting one past the end grows the array.
+      // Positions count from 1; setting any position past the end grows the array to reach it.
       public void Set_Value(value index, value v) {
          int i = (int) index.num - 1;
          while (values.Count <= i) {
